@@ -163,6 +163,7 @@ namespace EasySystem.Tests
 		{
 			Point exit = form.PointToClient(form.Button7.PointToScreen(new Point(form.Button7.Width / 2, form.Button7.Height / 2)));
 			form.Dispose();
+			Application.DoEvents();
 			ProcessStartInfo startInfo = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EasySystem.exe"));
 			startInfo.UseShellExecute = false;
 			using (Process program = Process.Start(startInfo))
