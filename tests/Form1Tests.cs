@@ -13,11 +13,15 @@ namespace EasySystem.Tests
 	{
 		private Form1 form;
 
-		public Form1Tests()
+		static Form1Tests()
 		{
 			// The stand-ins of stubs/ come first on PATH: no test may reach the machine's own shutdown.
 			string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
 			Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+		}
+
+		public Form1Tests()
+		{
 			foreach (string log in new string[] { "shutdown.log", "mci.log", "speech.wav" })
 			{
 				File.Delete(log);
@@ -41,12 +45,6 @@ namespace EasySystem.Tests
 				Thread.Sleep(20);
 			}
 			return condition();
-		}
-
-		private static string[] WaitForLines(string file, int count)
-		{
-			PumpUntil(() => File.Exists(file) && File.ReadAllLines(file).Length >= count, 10000);
-			return File.ReadAllLines(file);
 		}
 
 		[Fact]
@@ -77,7 +75,8 @@ namespace EasySystem.Tests
 			form.Button1.PerformClick();
 			form.Button2.PerformClick();
 			form.Button3.PerformClick();
-			string[] lines = WaitForLines("shutdown.log", 3);
+			PumpUntil(() => File.Exists("shutdown.log") && File.ReadAllLines("shutdown.log").Length >= 3, 10000);
+			string[] lines = File.ReadAllLines("shutdown.log");
 			Array.Sort(lines);
 			Assert.Equal(new string[] { "-l", "-r -t 00", "-s -t 00" }, lines);
 		}
