@@ -1102,7 +1102,7 @@ namespace EasySystem
 		}
 
 		[DllImport("winmm.dll", EntryPoint = "mciSendStringA", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
-		private static extern long mciSendString([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpstrCommand, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpstrReturnString, long uReturnLength, long hwndCallback);
+		private static extern int mciSendString([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpstrCommand, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpstrReturnString, int uReturnLength, IntPtr hwndCallback);
 		private static ArrayList __ENCList = new ArrayList();
 
 		private void Timer1_Tick(object sender, EventArgs e)
@@ -1123,14 +1123,14 @@ namespace EasySystem
 		{
 			string command = "set CDAudio door closed";
 			string returnString = Conversions.ToString(0);
-			mciSendString(ref command, ref returnString, 0L, 0L);
+			mciSendString(ref command, ref returnString, 0, IntPtr.Zero);
 		}
 
 		private void Button4_Click(object sender, EventArgs e)
 		{
 			string command = "set CDAudio door open";
 			string returnString = Conversions.ToString(0);
-			mciSendString(ref command, ref returnString, 0L, 0L);
+			mciSendString(ref command, ref returnString, 0, IntPtr.Zero);
 		}
 
 		private void Button1_Click_1(object sender, EventArgs e)
