@@ -625,12 +625,12 @@ namespace EasySystem
 			{
 				if (_Button1 != null)
 				{
-					_Button1.Click -= Button1_Click_1;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += Button1_Click_1;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -892,12 +892,12 @@ namespace EasySystem
 			{
 				if (_Button6 != null)
 				{
-					_Button6.Click -= Button6_Click_3;
+					_Button6.Click -= Button6_Click;
 				}
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += Button6_Click_3;
+					_Button6.Click += Button6_Click;
 				}
 			}
 		}
@@ -1133,7 +1133,7 @@ namespace EasySystem
 			mciSendString(ref command, ref returnString, 0, IntPtr.Zero);
 		}
 
-		private void Button1_Click_1(object sender, EventArgs e)
+		private void Button1_Click(object sender, EventArgs e)
 		{
 			Process.Start("shutdown", "-s -t 00");
 		}
@@ -1188,7 +1188,7 @@ namespace EasySystem
 			}
 		}
 
-		private void Button6_Click_3(object sender, EventArgs e)
+		private void Button6_Click(object sender, EventArgs e)
 		{
 			BackColor = Color.Orange;
 		}
