@@ -1122,14 +1122,14 @@ namespace EasySystem
 		private void Button5_Click(object sender, EventArgs e)
 		{
 			string command = "set CDAudio door closed";
-			string returnString = Conversions.ToString(0);
+			string returnString = "0";
 			mciSendString(ref command, ref returnString, 0, IntPtr.Zero);
 		}
 
 		private void Button4_Click(object sender, EventArgs e)
 		{
 			string command = "set CDAudio door open";
-			string returnString = Conversions.ToString(0);
+			string returnString = "0";
 			mciSendString(ref command, ref returnString, 0, IntPtr.Zero);
 		}
 
@@ -1160,13 +1160,13 @@ namespace EasySystem
 		private void Button9_Click(object sender, EventArgs e)
 		{
 			TextBox1.Visible = false;
-			object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
+			object voice = Interaction.CreateObject("sapi.spvoice", "");
 			object[] arguments = new object[] { TextBox2.Text };
 			bool[] copyBack = new bool[] { true };
 			NewLateBinding.LateCall(voice, null, "speak", arguments, null, null, copyBack, true);
 			if (copyBack[0])
 			{
-				TextBox2.Text = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(arguments[0]), typeof(string));
+				TextBox2.Text = (string)Conversions.ChangeType(arguments[0], typeof(string));
 			}
 		}
 
