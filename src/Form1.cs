@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -20,7 +19,6 @@ namespace EasySystem
 		public Form1()
 		{
 			Load += new EventHandler(Form1_Load);
-			__ENCList.Add(new WeakReference(this));
 			InitializeComponent();
 		}
 
@@ -1103,7 +1101,6 @@ namespace EasySystem
 
 		[DllImport("winmm.dll", EntryPoint = "mciSendStringA", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
 		private static extern int mciSendString([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpstrCommand, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpstrReturnString, int uReturnLength, IntPtr hwndCallback);
-		private static ArrayList __ENCList = new ArrayList();
 
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
